@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class CharStat : MonoBehaviour
+{
+    public static float maxPlayerHP = 100;
+    public static float currentPlayerHP = 100;
+}
